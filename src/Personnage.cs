@@ -136,28 +136,27 @@ namespace LDVELH
         /// </summary>
         public void Boire()
         {
-            // Elixir must be set before drinking, since the switch reads its name without a null
-            // check.
-            switch (Elixir.Nom)
-            {
-                case Potions.Adresse:
-                        // Skill is restored to its initial value, never raised above it.
-                        Habilete = maxHabilete;
-                    break;
-                case Potions.Vigueur:
-                        // Endurance is restored to its initial value, never raised above it.
-                        Endurance = maxEndurance;
-                    break;
-                case Potions.BonneFortune:
-                    // BonneFortune raises the maximum first, then sets the current luck to it:
-                    // with maxChance 9, both become 10.
-                    Chance = ++maxChance;
-                    break;
-            }
-            // The dose count never goes below zero, but the effect above is applied even when
-            // Mesures is already zero.
+            // With no dose left nothing is drunk, and nothing changes.
             if (Elixir.Mesures > 0)
             {
+                // Elixir must be set before drinking, since the switch reads its name without a null
+                // check.
+                switch (Elixir.Nom)
+                {
+                    case Potions.Adresse:
+                            // Skill is restored to its initial value, never raised above it.
+                            Habilete = maxHabilete;
+                        break;
+                    case Potions.Vigueur:
+                            // Endurance is restored to its initial value, never raised above it.
+                            Endurance = maxEndurance;
+                        break;
+                    case Potions.BonneFortune:
+                        // BonneFortune raises the maximum first, then sets the current luck to it:
+                        // with maxChance 9, both become 10.
+                        Chance = ++maxChance;
+                        break;
+                }
                 --Elixir.Mesures;
             }
         }
@@ -167,16 +166,15 @@ namespace LDVELH
         /// </summary>
         public void Manger()
         {
-            // Endurance is capped at the initial maximum: at 10 of 12, eating gives 12, not 14.
-            Endurance += 4;
-            if (Endurance > maxEndurance)
-            {
-                Endurance = maxEndurance;
-            }
-            // Provisions never go below zero, yet the endurance gain above still happens with none
-            // left.
+            // With no provision left there is nothing to eat, and nothing changes.
             if (Provisions > 0)
             {
+                // Endurance is capped at the initial maximum: at 10 of 12, eating gives 12, not 14.
+                Endurance += 4;
+                if (Endurance > maxEndurance)
+                {
+                    Endurance = maxEndurance;
+                }
                 --Provisions;
             }
         }
