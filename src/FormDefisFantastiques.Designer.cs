@@ -30,6 +30,18 @@ namespace LDVELH
         /// </summary>
         private bool enAffichage;
 
+        /// <summary>
+        /// Indice de la dernière créature qui a combattu, pour le combat en alternance
+        /// </summary>
+        private int derniere = -1;
+
+        /// <summary>
+        /// Les lignes des 4 créatures : nom, habileté et endurance
+        /// </summary>
+        private System.Windows.Forms.TextBox[] txtNomCreature;
+        private System.Windows.Forms.TextBox[] txtHabileteCreature;
+        private System.Windows.Forms.TextBox[] txtEnduranceCreature;
+
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -38,6 +50,9 @@ namespace LDVELH
         public FormDefisFantastiques()
         {
             InitializeComponent();
+            txtNomCreature = new[] { txtNomCreature1, txtNomCreature2, txtNomCreature3, txtNomCreature4 };
+            txtHabileteCreature = new[] { txtHabileteCreature1, txtHabileteCreature2, txtHabileteCreature3, txtHabileteCreature4 };
+            txtEnduranceCreature = new[] { txtEnduranceCreature1, txtEnduranceCreature2, txtEnduranceCreature3, txtEnduranceCreature4 };
         }
 
         /// <summary>
@@ -51,7 +66,7 @@ namespace LDVELH
 
         /// <summary>
         /// Tirer un nouveau héros selon les règles : habileté 1 dé + 6, endurance 2 dés + 12, chance 1 dé + 6,
-        /// 10 provisions et la potion choisie
+        /// 10 provisions et la potion choisie ; l'aventure commence sans créature
         /// </summary>
         private void NouvellePartie()
         {
@@ -61,7 +76,92 @@ namespace LDVELH
             Heros.Chance = Heros.maxChance = LancerDe() + 6;
             Heros.Provisions = 10;
             Heros.Elixir = new Potion((Potions)cboPotion.SelectedIndex);
+            foreach (System.Windows.Forms.TextBox nom in txtNomCreature)
+            {
+                nom.Text = "";
+            }
+            PreparerCombat();
+            AfficherCreatures();
             Afficher();
+        }
+
+        /// <summary>
+        /// Les lignes qui ont un nom et une endurance deviennent, dans l'ordre, les adversaires à partir de l'indice 0 ;
+        /// les autres places tiennent une créature d'endurance nulle
+        /// </summary>
+        private void PreparerCombat()
+        {
+            nbreAdversaires = -1;
+            derniere = -1;
+            for (int i = 0; i < 4; i++)
+            {
+                if (txtNomCreature[i].Text != "" && int.TryParse(txtEnduranceCreature[i].Text, out int endurance) && endurance > 0)
+                {
+                    int.TryParse(txtHabileteCreature[i].Text, out int habilete);
+                    nbreAdversaires++;
+                    Adversaires[nbreAdversaires] = new Creature(txtNomCreature[i].Text, habilete, endurance, nbreAdversaires % 2 == 0 ? Properties.Resources.dragon_sword_knight_1 : Properties.Resources.dragon_sword_knight_2);
+                }
+            }
+            for (int i = nbreAdversaires + 1; i < 4; i++)
+            {
+                Adversaires[i] = new Creature("", 0, 0, null);
+            }
+        }
+
+        /// <summary>
+        /// Montrer les adversaires sur les lignes des créatures
+        /// </summary>
+        private void AfficherCreatures()
+        {
+            for (int i = 0; i < 4; i++)
+            {
+                txtNomCreature[i].Text = Adversaires[i].Nom;
+                txtHabileteCreature[i].Text = Adversaires[i].Habilete.ToString();
+                txtEnduranceCreature[i].Text = Adversaires[i].Endurance.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Indice de la première créature vivante après l'indice donné, en reprenant au début ; -1 s'il n'y en a plus
+        /// </summary>
+        /// <param name="apres"></param>
+        /// <returns></returns>
+        private int Suivante(int apres)
+        {
+            for (int k = 1; k <= 4; k++)
+            {
+                if (Adversaires[(apres + k) % 4].Endurance > 0)
+                {
+                    return (apres + k) % 4;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Un échange : la force d'attaque (2 dés + habileté) la plus haute blesse l'autre de 2 points d'endurance ;
+        /// une créature qui n'est pas la cible du héros ne peut que le blesser, il ne fait que parer
+        /// </summary>
+        /// <param name="i">indice de la créature</param>
+        /// <param name="cible">vrai si le héros la frappe</param>
+        /// <returns>l'échange en mots</returns>
+        private string Echange(int i, bool cible)
+        {
+            Creature c = Adversaires[i];
+            int forceHeros = LancerDe() + LancerDe() + Heros.Habilete;
+            int forceCreature = LancerDe() + LancerDe() + c.Habilete;
+            ResultatAssaut resultat = ResultatAssaut.Esquive;
+            if (forceHeros > forceCreature && cible)
+            {
+                c.Endurance -= 2;
+                resultat = c.Endurance <= 0 ? ResultatAssaut.Fatal : ResultatAssaut.Porte;
+            }
+            else if (forceCreature > forceHeros)
+            {
+                Heros.Endurance -= 2;
+                resultat = Heros.Endurance <= 0 ? ResultatAssaut.Fatal : ResultatAssaut.Recu;
+            }
+            return c.Nom + " : votre force d'attaque " + forceHeros + ", la sienne " + forceCreature + " : " + resultat + System.Environment.NewLine;
         }
 
         /// <summary>
@@ -70,16 +170,16 @@ namespace LDVELH
         private void Afficher()
         {
             enAffichage = true;
-            nudHabilete.Value = Heros.Habilete;
-            nudMaxHabilete.Value = Heros.maxHabilete;
-            nudEndurance.Value = Heros.Endurance;
-            nudMaxEndurance.Value = Heros.maxEndurance;
-            nudChance.Value = Heros.Chance;
-            nudMaxChance.Value = Heros.maxChance;
-            nudOr.Value = Heros.Or;
-            nudProvisions.Value = Heros.Provisions;
+            txtHabilete.Text = Heros.Habilete.ToString();
+            txtMaxHabilete.Text = Heros.maxHabilete.ToString();
+            txtEndurance.Text = Heros.Endurance.ToString();
+            txtMaxEndurance.Text = Heros.maxEndurance.ToString();
+            txtChance.Text = Heros.Chance.ToString();
+            txtMaxChance.Text = Heros.maxChance.ToString();
+            txtOr.Text = Heros.Or.ToString();
+            txtProvisions.Text = Heros.Provisions.ToString();
             cboPotion.SelectedIndex = (int)Heros.Elixir.Nom;
-            nudMesures.Value = Heros.Elixir.Mesures;
+            txtMesures.Text = Heros.Elixir.Mesures.ToString();
             txtEquipement.Text = Heros.Equipement;
             txtBijoux.Text = Heros.Bijoux;
             txtNotes.Text = Heros.Notes;
@@ -97,16 +197,16 @@ namespace LDVELH
             {
                 return;
             }
-            Heros.Habilete = (int)nudHabilete.Value;
-            Heros.maxHabilete = (int)nudMaxHabilete.Value;
-            Heros.Endurance = (int)nudEndurance.Value;
-            Heros.maxEndurance = (int)nudMaxEndurance.Value;
-            Heros.Chance = (int)nudChance.Value;
-            Heros.maxChance = (int)nudMaxChance.Value;
-            Heros.Or = (int)nudOr.Value;
-            Heros.Provisions = (int)nudProvisions.Value;
+            int.TryParse(txtHabilete.Text, out Heros.Habilete);
+            int.TryParse(txtMaxHabilete.Text, out Heros.maxHabilete);
+            int.TryParse(txtEndurance.Text, out Heros.Endurance);
+            int.TryParse(txtMaxEndurance.Text, out Heros.maxEndurance);
+            int.TryParse(txtChance.Text, out Heros.Chance);
+            int.TryParse(txtMaxChance.Text, out Heros.maxChance);
+            int.TryParse(txtOr.Text, out Heros.Or);
+            int.TryParse(txtProvisions.Text, out Heros.Provisions);
             Heros.Elixir.Nom = (Potions)cboPotion.SelectedIndex;
-            Heros.Elixir.Mesures = (int)nudMesures.Value;
+            int.TryParse(txtMesures.Text, out Heros.Elixir.Mesures);
             Heros.Equipement = txtEquipement.Text;
             Heros.Bijoux = txtBijoux.Text;
             Heros.Notes = txtNotes.Text;
@@ -170,6 +270,69 @@ namespace LDVELH
         }
 
         /// <summary>
+        /// Commencer le combat contre les créatures entrées
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnCombattre_Click(object sender, System.EventArgs e)
+        {
+            PreparerCombat();
+            AfficherCreatures();
+            lblCombat.Text = nbreAdversaires < 0 ? "Aucune créature n'a été entrée : pas de combat." : "Le combat commence contre " + (nbreAdversaires + 1) + " créature(s).";
+        }
+
+        /// <summary>
+        /// Un assaut : un par un, la première créature vivante combat ; en alternance, la suivante de celle qui a combattu ;
+        /// en groupe, le joueur choisit sa cible et les autres créatures vivantes attaquent aussi.
+        /// Si le héros meurt, la fenêtre de la mort s'ouvre puis une nouvelle aventure commence.
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void btnAssaut_Click(object sender, System.EventArgs e)
+        {
+            int cible = Suivante(-1);
+            if (cible < 0)
+            {
+                lblCombat.Text = "Aucune créature à combattre.";
+                return;
+            }
+            StyleCombat style = (StyleCombat)cboStyle.SelectedIndex;
+            if (style == StyleCombat.enAlternance)
+            {
+                cible = Suivante(derniere);
+            }
+            else if (style == StyleCombat.enGroupe && Suivante(cible) != cible)
+            {
+                FormPaire.leMain = (byte)cible;
+                using (FormPaire paire = new FormPaire())
+                {
+                    paire.ShowDialog(this);
+                }
+                cible = FormPaire.leMain;
+            }
+            derniere = cible;
+            string recit = Echange(cible, true);
+            for (int i = 0; i < 4; i++)
+            {
+                if (style == StyleCombat.enGroupe && i != cible && Adversaires[i].Endurance > 0)
+                {
+                    recit += Echange(i, false);
+                }
+            }
+            lblCombat.Text = recit;
+            AfficherCreatures();
+            Afficher();
+            if (Heros.Endurance <= 0)
+            {
+                using (FormMort mort = new FormMort())
+                {
+                    mort.ShowDialog(this);
+                }
+                NouvellePartie();
+            }
+        }
+
+        /// <summary>
         /// Jeter les éléments inutilisés.
         /// </summary>
         /// <param name="disposing">true si les ressources managées doivent être jetées ; sinon, false.</param>
@@ -192,22 +355,22 @@ namespace LDVELH
         {
             this.lblEntetes = new System.Windows.Forms.Label();
             this.lblHabilete = new System.Windows.Forms.Label();
-            this.nudHabilete = new System.Windows.Forms.NumericUpDown();
-            this.nudMaxHabilete = new System.Windows.Forms.NumericUpDown();
+            this.txtHabilete = new System.Windows.Forms.TextBox();
+            this.txtMaxHabilete = new System.Windows.Forms.TextBox();
             this.lblEndurance = new System.Windows.Forms.Label();
-            this.nudEndurance = new System.Windows.Forms.NumericUpDown();
-            this.nudMaxEndurance = new System.Windows.Forms.NumericUpDown();
+            this.txtEndurance = new System.Windows.Forms.TextBox();
+            this.txtMaxEndurance = new System.Windows.Forms.TextBox();
             this.lblChance = new System.Windows.Forms.Label();
-            this.nudChance = new System.Windows.Forms.NumericUpDown();
-            this.nudMaxChance = new System.Windows.Forms.NumericUpDown();
+            this.txtChance = new System.Windows.Forms.TextBox();
+            this.txtMaxChance = new System.Windows.Forms.TextBox();
             this.lblOr = new System.Windows.Forms.Label();
-            this.nudOr = new System.Windows.Forms.NumericUpDown();
+            this.txtOr = new System.Windows.Forms.TextBox();
             this.lblProvisions = new System.Windows.Forms.Label();
-            this.nudProvisions = new System.Windows.Forms.NumericUpDown();
+            this.txtProvisions = new System.Windows.Forms.TextBox();
             this.lblPotion = new System.Windows.Forms.Label();
             this.cboPotion = new System.Windows.Forms.ComboBox();
             this.lblMesures = new System.Windows.Forms.Label();
-            this.nudMesures = new System.Windows.Forms.NumericUpDown();
+            this.txtMesures = new System.Windows.Forms.TextBox();
             this.lblEquipement = new System.Windows.Forms.Label();
             this.txtEquipement = new System.Windows.Forms.TextBox();
             this.lblBijoux = new System.Windows.Forms.Label();
@@ -219,6 +382,24 @@ namespace LDVELH
             this.btnBoire = new System.Windows.Forms.Button();
             this.btnTenterChance = new System.Windows.Forms.Button();
             this.lblResultat = new System.Windows.Forms.Label();
+            this.lblCreatures = new System.Windows.Forms.Label();
+            this.txtNomCreature1 = new System.Windows.Forms.TextBox();
+            this.txtHabileteCreature1 = new System.Windows.Forms.TextBox();
+            this.txtEnduranceCreature1 = new System.Windows.Forms.TextBox();
+            this.txtNomCreature2 = new System.Windows.Forms.TextBox();
+            this.txtHabileteCreature2 = new System.Windows.Forms.TextBox();
+            this.txtEnduranceCreature2 = new System.Windows.Forms.TextBox();
+            this.txtNomCreature3 = new System.Windows.Forms.TextBox();
+            this.txtHabileteCreature3 = new System.Windows.Forms.TextBox();
+            this.txtEnduranceCreature3 = new System.Windows.Forms.TextBox();
+            this.txtNomCreature4 = new System.Windows.Forms.TextBox();
+            this.txtHabileteCreature4 = new System.Windows.Forms.TextBox();
+            this.txtEnduranceCreature4 = new System.Windows.Forms.TextBox();
+            this.lblStyle = new System.Windows.Forms.Label();
+            this.cboStyle = new System.Windows.Forms.ComboBox();
+            this.btnCombattre = new System.Windows.Forms.Button();
+            this.btnAssaut = new System.Windows.Forms.Button();
+            this.lblCombat = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // lblEntetes
@@ -235,21 +416,21 @@ namespace LDVELH
             this.lblHabilete.Name = "lblHabilete";
             this.lblHabilete.Text = "Habileté";
             // 
-            // nudHabilete
+            // txtHabilete
             // 
-            this.nudHabilete.Location = new System.Drawing.Point(100, 32);
-            this.nudHabilete.Name = "nudHabilete";
-            this.nudHabilete.Size = new System.Drawing.Size(50, 20);
-            this.nudHabilete.TabIndex = 0;
-            this.nudHabilete.ValueChanged += new System.EventHandler(this.Fiche_Modifiee);
+            this.txtHabilete.Location = new System.Drawing.Point(100, 32);
+            this.txtHabilete.Name = "txtHabilete";
+            this.txtHabilete.Size = new System.Drawing.Size(50, 20);
+            this.txtHabilete.TabIndex = 0;
+            this.txtHabilete.TextChanged += new System.EventHandler(this.Fiche_Modifiee);
             // 
-            // nudMaxHabilete
+            // txtMaxHabilete
             // 
-            this.nudMaxHabilete.Location = new System.Drawing.Point(160, 32);
-            this.nudMaxHabilete.Name = "nudMaxHabilete";
-            this.nudMaxHabilete.Size = new System.Drawing.Size(50, 20);
-            this.nudMaxHabilete.TabIndex = 1;
-            this.nudMaxHabilete.ValueChanged += new System.EventHandler(this.Fiche_Modifiee);
+            this.txtMaxHabilete.Location = new System.Drawing.Point(160, 32);
+            this.txtMaxHabilete.Name = "txtMaxHabilete";
+            this.txtMaxHabilete.Size = new System.Drawing.Size(50, 20);
+            this.txtMaxHabilete.TabIndex = 1;
+            this.txtMaxHabilete.TextChanged += new System.EventHandler(this.Fiche_Modifiee);
             // 
             // lblEndurance
             // 
@@ -258,22 +439,21 @@ namespace LDVELH
             this.lblEndurance.Name = "lblEndurance";
             this.lblEndurance.Text = "Endurance";
             // 
-            // nudEndurance
+            // txtEndurance
             // 
-            this.nudEndurance.Location = new System.Drawing.Point(100, 58);
-            this.nudEndurance.Minimum = -99;
-            this.nudEndurance.Name = "nudEndurance";
-            this.nudEndurance.Size = new System.Drawing.Size(50, 20);
-            this.nudEndurance.TabIndex = 2;
-            this.nudEndurance.ValueChanged += new System.EventHandler(this.Fiche_Modifiee);
+            this.txtEndurance.Location = new System.Drawing.Point(100, 58);
+            this.txtEndurance.Name = "txtEndurance";
+            this.txtEndurance.Size = new System.Drawing.Size(50, 20);
+            this.txtEndurance.TabIndex = 2;
+            this.txtEndurance.TextChanged += new System.EventHandler(this.Fiche_Modifiee);
             // 
-            // nudMaxEndurance
+            // txtMaxEndurance
             // 
-            this.nudMaxEndurance.Location = new System.Drawing.Point(160, 58);
-            this.nudMaxEndurance.Name = "nudMaxEndurance";
-            this.nudMaxEndurance.Size = new System.Drawing.Size(50, 20);
-            this.nudMaxEndurance.TabIndex = 3;
-            this.nudMaxEndurance.ValueChanged += new System.EventHandler(this.Fiche_Modifiee);
+            this.txtMaxEndurance.Location = new System.Drawing.Point(160, 58);
+            this.txtMaxEndurance.Name = "txtMaxEndurance";
+            this.txtMaxEndurance.Size = new System.Drawing.Size(50, 20);
+            this.txtMaxEndurance.TabIndex = 3;
+            this.txtMaxEndurance.TextChanged += new System.EventHandler(this.Fiche_Modifiee);
             // 
             // lblChance
             // 
@@ -282,22 +462,21 @@ namespace LDVELH
             this.lblChance.Name = "lblChance";
             this.lblChance.Text = "Chance";
             // 
-            // nudChance
+            // txtChance
             // 
-            this.nudChance.Location = new System.Drawing.Point(100, 84);
-            this.nudChance.Minimum = -99;
-            this.nudChance.Name = "nudChance";
-            this.nudChance.Size = new System.Drawing.Size(50, 20);
-            this.nudChance.TabIndex = 4;
-            this.nudChance.ValueChanged += new System.EventHandler(this.Fiche_Modifiee);
+            this.txtChance.Location = new System.Drawing.Point(100, 84);
+            this.txtChance.Name = "txtChance";
+            this.txtChance.Size = new System.Drawing.Size(50, 20);
+            this.txtChance.TabIndex = 4;
+            this.txtChance.TextChanged += new System.EventHandler(this.Fiche_Modifiee);
             // 
-            // nudMaxChance
+            // txtMaxChance
             // 
-            this.nudMaxChance.Location = new System.Drawing.Point(160, 84);
-            this.nudMaxChance.Name = "nudMaxChance";
-            this.nudMaxChance.Size = new System.Drawing.Size(50, 20);
-            this.nudMaxChance.TabIndex = 5;
-            this.nudMaxChance.ValueChanged += new System.EventHandler(this.Fiche_Modifiee);
+            this.txtMaxChance.Location = new System.Drawing.Point(160, 84);
+            this.txtMaxChance.Name = "txtMaxChance";
+            this.txtMaxChance.Size = new System.Drawing.Size(50, 20);
+            this.txtMaxChance.TabIndex = 5;
+            this.txtMaxChance.TextChanged += new System.EventHandler(this.Fiche_Modifiee);
             // 
             // lblOr
             // 
@@ -306,14 +485,13 @@ namespace LDVELH
             this.lblOr.Name = "lblOr";
             this.lblOr.Text = "Or";
             // 
-            // nudOr
+            // txtOr
             // 
-            this.nudOr.Location = new System.Drawing.Point(100, 110);
-            this.nudOr.Maximum = 9999;
-            this.nudOr.Name = "nudOr";
-            this.nudOr.Size = new System.Drawing.Size(50, 20);
-            this.nudOr.TabIndex = 6;
-            this.nudOr.ValueChanged += new System.EventHandler(this.Fiche_Modifiee);
+            this.txtOr.Location = new System.Drawing.Point(100, 110);
+            this.txtOr.Name = "txtOr";
+            this.txtOr.Size = new System.Drawing.Size(50, 20);
+            this.txtOr.TabIndex = 6;
+            this.txtOr.TextChanged += new System.EventHandler(this.Fiche_Modifiee);
             // 
             // lblProvisions
             // 
@@ -322,13 +500,13 @@ namespace LDVELH
             this.lblProvisions.Name = "lblProvisions";
             this.lblProvisions.Text = "Provisions";
             // 
-            // nudProvisions
+            // txtProvisions
             // 
-            this.nudProvisions.Location = new System.Drawing.Point(100, 136);
-            this.nudProvisions.Name = "nudProvisions";
-            this.nudProvisions.Size = new System.Drawing.Size(50, 20);
-            this.nudProvisions.TabIndex = 7;
-            this.nudProvisions.ValueChanged += new System.EventHandler(this.Fiche_Modifiee);
+            this.txtProvisions.Location = new System.Drawing.Point(100, 136);
+            this.txtProvisions.Name = "txtProvisions";
+            this.txtProvisions.Size = new System.Drawing.Size(50, 20);
+            this.txtProvisions.TabIndex = 7;
+            this.txtProvisions.TextChanged += new System.EventHandler(this.Fiche_Modifiee);
             // 
             // lblPotion
             // 
@@ -355,13 +533,13 @@ namespace LDVELH
             this.lblMesures.Name = "lblMesures";
             this.lblMesures.Text = "Doses";
             // 
-            // nudMesures
+            // txtMesures
             // 
-            this.nudMesures.Location = new System.Drawing.Point(100, 189);
-            this.nudMesures.Name = "nudMesures";
-            this.nudMesures.Size = new System.Drawing.Size(50, 20);
-            this.nudMesures.TabIndex = 9;
-            this.nudMesures.ValueChanged += new System.EventHandler(this.Fiche_Modifiee);
+            this.txtMesures.Location = new System.Drawing.Point(100, 189);
+            this.txtMesures.Name = "txtMesures";
+            this.txtMesures.Size = new System.Drawing.Size(50, 20);
+            this.txtMesures.TabIndex = 9;
+            this.txtMesures.TextChanged += new System.EventHandler(this.Fiche_Modifiee);
             // 
             // lblEquipement
             // 
@@ -452,29 +630,161 @@ namespace LDVELH
             this.lblResultat.Name = "lblResultat";
             this.lblResultat.Size = new System.Drawing.Size(358, 30);
             // 
+            // lblCreatures
+            // 
+            this.lblCreatures.AutoSize = true;
+            this.lblCreatures.Location = new System.Drawing.Point(390, 12);
+            this.lblCreatures.Name = "lblCreatures";
+            this.lblCreatures.Text = "Créature                       habileté  endurance";
+            // 
+            // txtNomCreature1
+            // 
+            this.txtNomCreature1.Location = new System.Drawing.Point(390, 32);
+            this.txtNomCreature1.Name = "txtNomCreature1";
+            this.txtNomCreature1.Size = new System.Drawing.Size(120, 20);
+            this.txtNomCreature1.TabIndex = 17;
+            // 
+            // txtHabileteCreature1
+            // 
+            this.txtHabileteCreature1.Location = new System.Drawing.Point(520, 32);
+            this.txtHabileteCreature1.Name = "txtHabileteCreature1";
+            this.txtHabileteCreature1.Size = new System.Drawing.Size(50, 20);
+            this.txtHabileteCreature1.TabIndex = 18;
+            // 
+            // txtEnduranceCreature1
+            // 
+            this.txtEnduranceCreature1.Location = new System.Drawing.Point(580, 32);
+            this.txtEnduranceCreature1.Name = "txtEnduranceCreature1";
+            this.txtEnduranceCreature1.Size = new System.Drawing.Size(50, 20);
+            this.txtEnduranceCreature1.TabIndex = 19;
+            // 
+            // txtNomCreature2
+            // 
+            this.txtNomCreature2.Location = new System.Drawing.Point(390, 58);
+            this.txtNomCreature2.Name = "txtNomCreature2";
+            this.txtNomCreature2.Size = new System.Drawing.Size(120, 20);
+            this.txtNomCreature2.TabIndex = 20;
+            // 
+            // txtHabileteCreature2
+            // 
+            this.txtHabileteCreature2.Location = new System.Drawing.Point(520, 58);
+            this.txtHabileteCreature2.Name = "txtHabileteCreature2";
+            this.txtHabileteCreature2.Size = new System.Drawing.Size(50, 20);
+            this.txtHabileteCreature2.TabIndex = 21;
+            // 
+            // txtEnduranceCreature2
+            // 
+            this.txtEnduranceCreature2.Location = new System.Drawing.Point(580, 58);
+            this.txtEnduranceCreature2.Name = "txtEnduranceCreature2";
+            this.txtEnduranceCreature2.Size = new System.Drawing.Size(50, 20);
+            this.txtEnduranceCreature2.TabIndex = 22;
+            // 
+            // txtNomCreature3
+            // 
+            this.txtNomCreature3.Location = new System.Drawing.Point(390, 84);
+            this.txtNomCreature3.Name = "txtNomCreature3";
+            this.txtNomCreature3.Size = new System.Drawing.Size(120, 20);
+            this.txtNomCreature3.TabIndex = 23;
+            // 
+            // txtHabileteCreature3
+            // 
+            this.txtHabileteCreature3.Location = new System.Drawing.Point(520, 84);
+            this.txtHabileteCreature3.Name = "txtHabileteCreature3";
+            this.txtHabileteCreature3.Size = new System.Drawing.Size(50, 20);
+            this.txtHabileteCreature3.TabIndex = 24;
+            // 
+            // txtEnduranceCreature3
+            // 
+            this.txtEnduranceCreature3.Location = new System.Drawing.Point(580, 84);
+            this.txtEnduranceCreature3.Name = "txtEnduranceCreature3";
+            this.txtEnduranceCreature3.Size = new System.Drawing.Size(50, 20);
+            this.txtEnduranceCreature3.TabIndex = 25;
+            // 
+            // txtNomCreature4
+            // 
+            this.txtNomCreature4.Location = new System.Drawing.Point(390, 110);
+            this.txtNomCreature4.Name = "txtNomCreature4";
+            this.txtNomCreature4.Size = new System.Drawing.Size(120, 20);
+            this.txtNomCreature4.TabIndex = 26;
+            // 
+            // txtHabileteCreature4
+            // 
+            this.txtHabileteCreature4.Location = new System.Drawing.Point(520, 110);
+            this.txtHabileteCreature4.Name = "txtHabileteCreature4";
+            this.txtHabileteCreature4.Size = new System.Drawing.Size(50, 20);
+            this.txtHabileteCreature4.TabIndex = 27;
+            // 
+            // txtEnduranceCreature4
+            // 
+            this.txtEnduranceCreature4.Location = new System.Drawing.Point(580, 110);
+            this.txtEnduranceCreature4.Name = "txtEnduranceCreature4";
+            this.txtEnduranceCreature4.Size = new System.Drawing.Size(50, 20);
+            this.txtEnduranceCreature4.TabIndex = 28;
+            // 
+            // lblStyle
+            // 
+            this.lblStyle.AutoSize = true;
+            this.lblStyle.Location = new System.Drawing.Point(390, 143);
+            this.lblStyle.Name = "lblStyle";
+            this.lblStyle.Text = "Style";
+            // 
+            // cboStyle
+            // 
+            this.cboStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboStyle.Items.AddRange(new object[] { LDVELH.StyleCombat.unParUn, LDVELH.StyleCombat.enAlternance, LDVELH.StyleCombat.enGroupe });
+            this.cboStyle.Location = new System.Drawing.Point(440, 140);
+            this.cboStyle.Name = "cboStyle";
+            this.cboStyle.SelectedIndex = 0;
+            this.cboStyle.Size = new System.Drawing.Size(130, 21);
+            this.cboStyle.TabIndex = 29;
+            // 
+            // btnCombattre
+            // 
+            this.btnCombattre.Location = new System.Drawing.Point(390, 170);
+            this.btnCombattre.Name = "btnCombattre";
+            this.btnCombattre.Size = new System.Drawing.Size(100, 25);
+            this.btnCombattre.TabIndex = 30;
+            this.btnCombattre.Text = "Combattre";
+            this.btnCombattre.Click += new System.EventHandler(this.btnCombattre_Click);
+            // 
+            // btnAssaut
+            // 
+            this.btnAssaut.Location = new System.Drawing.Point(500, 170);
+            this.btnAssaut.Name = "btnAssaut";
+            this.btnAssaut.Size = new System.Drawing.Size(100, 25);
+            this.btnAssaut.TabIndex = 31;
+            this.btnAssaut.Text = "Assaut";
+            this.btnAssaut.Click += new System.EventHandler(this.btnAssaut_Click);
+            // 
+            // lblCombat
+            // 
+            this.lblCombat.Location = new System.Drawing.Point(390, 205);
+            this.lblCombat.Name = "lblCombat";
+            this.lblCombat.Size = new System.Drawing.Size(250, 215);
+            // 
             // FormDefisFantastiques
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(382, 430);
+            this.ClientSize = new System.Drawing.Size(652, 430);
             this.Controls.Add(this.lblEntetes);
             this.Controls.Add(this.lblHabilete);
-            this.Controls.Add(this.nudHabilete);
-            this.Controls.Add(this.nudMaxHabilete);
+            this.Controls.Add(this.txtHabilete);
+            this.Controls.Add(this.txtMaxHabilete);
             this.Controls.Add(this.lblEndurance);
-            this.Controls.Add(this.nudEndurance);
-            this.Controls.Add(this.nudMaxEndurance);
+            this.Controls.Add(this.txtEndurance);
+            this.Controls.Add(this.txtMaxEndurance);
             this.Controls.Add(this.lblChance);
-            this.Controls.Add(this.nudChance);
-            this.Controls.Add(this.nudMaxChance);
+            this.Controls.Add(this.txtChance);
+            this.Controls.Add(this.txtMaxChance);
             this.Controls.Add(this.lblOr);
-            this.Controls.Add(this.nudOr);
+            this.Controls.Add(this.txtOr);
             this.Controls.Add(this.lblProvisions);
-            this.Controls.Add(this.nudProvisions);
+            this.Controls.Add(this.txtProvisions);
             this.Controls.Add(this.lblPotion);
             this.Controls.Add(this.cboPotion);
             this.Controls.Add(this.lblMesures);
-            this.Controls.Add(this.nudMesures);
+            this.Controls.Add(this.txtMesures);
             this.Controls.Add(this.lblEquipement);
             this.Controls.Add(this.txtEquipement);
             this.Controls.Add(this.lblBijoux);
@@ -486,6 +796,24 @@ namespace LDVELH
             this.Controls.Add(this.btnBoire);
             this.Controls.Add(this.btnTenterChance);
             this.Controls.Add(this.lblResultat);
+            this.Controls.Add(this.lblCreatures);
+            this.Controls.Add(this.txtNomCreature1);
+            this.Controls.Add(this.txtHabileteCreature1);
+            this.Controls.Add(this.txtEnduranceCreature1);
+            this.Controls.Add(this.txtNomCreature2);
+            this.Controls.Add(this.txtHabileteCreature2);
+            this.Controls.Add(this.txtEnduranceCreature2);
+            this.Controls.Add(this.txtNomCreature3);
+            this.Controls.Add(this.txtHabileteCreature3);
+            this.Controls.Add(this.txtEnduranceCreature3);
+            this.Controls.Add(this.txtNomCreature4);
+            this.Controls.Add(this.txtHabileteCreature4);
+            this.Controls.Add(this.txtEnduranceCreature4);
+            this.Controls.Add(this.lblStyle);
+            this.Controls.Add(this.cboStyle);
+            this.Controls.Add(this.btnCombattre);
+            this.Controls.Add(this.btnAssaut);
+            this.Controls.Add(this.lblCombat);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "FormDefisFantastiques";
@@ -499,22 +827,22 @@ namespace LDVELH
 
         private System.Windows.Forms.Label lblEntetes;
         private System.Windows.Forms.Label lblHabilete;
-        private System.Windows.Forms.NumericUpDown nudHabilete;
-        private System.Windows.Forms.NumericUpDown nudMaxHabilete;
+        private System.Windows.Forms.TextBox txtHabilete;
+        private System.Windows.Forms.TextBox txtMaxHabilete;
         private System.Windows.Forms.Label lblEndurance;
-        private System.Windows.Forms.NumericUpDown nudEndurance;
-        private System.Windows.Forms.NumericUpDown nudMaxEndurance;
+        private System.Windows.Forms.TextBox txtEndurance;
+        private System.Windows.Forms.TextBox txtMaxEndurance;
         private System.Windows.Forms.Label lblChance;
-        private System.Windows.Forms.NumericUpDown nudChance;
-        private System.Windows.Forms.NumericUpDown nudMaxChance;
+        private System.Windows.Forms.TextBox txtChance;
+        private System.Windows.Forms.TextBox txtMaxChance;
         private System.Windows.Forms.Label lblOr;
-        private System.Windows.Forms.NumericUpDown nudOr;
+        private System.Windows.Forms.TextBox txtOr;
         private System.Windows.Forms.Label lblProvisions;
-        private System.Windows.Forms.NumericUpDown nudProvisions;
+        private System.Windows.Forms.TextBox txtProvisions;
         private System.Windows.Forms.Label lblPotion;
         private System.Windows.Forms.ComboBox cboPotion;
         private System.Windows.Forms.Label lblMesures;
-        private System.Windows.Forms.NumericUpDown nudMesures;
+        private System.Windows.Forms.TextBox txtMesures;
         private System.Windows.Forms.Label lblEquipement;
         private System.Windows.Forms.TextBox txtEquipement;
         private System.Windows.Forms.Label lblBijoux;
@@ -526,6 +854,24 @@ namespace LDVELH
         private System.Windows.Forms.Button btnBoire;
         private System.Windows.Forms.Button btnTenterChance;
         private System.Windows.Forms.Label lblResultat;
+        private System.Windows.Forms.Label lblCreatures;
+        private System.Windows.Forms.TextBox txtNomCreature1;
+        private System.Windows.Forms.TextBox txtHabileteCreature1;
+        private System.Windows.Forms.TextBox txtEnduranceCreature1;
+        private System.Windows.Forms.TextBox txtNomCreature2;
+        private System.Windows.Forms.TextBox txtHabileteCreature2;
+        private System.Windows.Forms.TextBox txtEnduranceCreature2;
+        private System.Windows.Forms.TextBox txtNomCreature3;
+        private System.Windows.Forms.TextBox txtHabileteCreature3;
+        private System.Windows.Forms.TextBox txtEnduranceCreature3;
+        private System.Windows.Forms.TextBox txtNomCreature4;
+        private System.Windows.Forms.TextBox txtHabileteCreature4;
+        private System.Windows.Forms.TextBox txtEnduranceCreature4;
+        private System.Windows.Forms.Label lblStyle;
+        private System.Windows.Forms.ComboBox cboStyle;
+        private System.Windows.Forms.Button btnCombattre;
+        private System.Windows.Forms.Button btnAssaut;
+        private System.Windows.Forms.Label lblCombat;
 
         #endregion
     }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,6 +57,34 @@ namespace LDVELH.Tests
         public static void Cliquer(Form f, string nom)
         {
             Controle<Button>(f, nom).PerformClick();
+        }
+
+        /// <summary>
+        /// Entrer une créature sur une ligne (de 1 à 4)
+        /// </summary>
+        public static void Entrer(Form f, int ligne, string nom, int habilete, int endurance)
+        {
+            Controle<TextBox>(f, "txtNomCreature" + ligne).Text = nom;
+            Controle<TextBox>(f, "txtHabileteCreature" + ligne).Text = habilete.ToString();
+            Controle<TextBox>(f, "txtEnduranceCreature" + ligne).Text = endurance.ToString();
+        }
+
+        /// <summary>
+        /// Quand une boite de dialogue modale T s'ouvre, y faire ce que ferait le joueur
+        /// </summary>
+        public static void AuDialogue<T>(Action<T> geste) where T : Form
+        {
+            EventHandler attente = null;
+            attente = (s, e) =>
+            {
+                T d = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (d != null)
+                {
+                    Application.Idle -= attente;
+                    geste(d);
+                }
+            };
+            Application.Idle += attente;
         }
     }
 }

@@ -18,8 +18,8 @@ namespace LDVELH.Tests
                 Assert.Equal(new[] { 9, 9, 21, 21, 8, 8, 10, 0 }, new[] { h.Habilete, h.maxHabilete, h.Endurance, h.maxEndurance, h.Chance, h.maxChance, h.Provisions, h.Or });
                 Assert.Equal(Potions.Adresse, h.Elixir.Nom);
                 Assert.Equal(2, h.Elixir.Mesures);
-                Assert.Equal(21m, Controle<NumericUpDown>(f, "nudEndurance").Value);
-                Assert.Equal(8m, Controle<NumericUpDown>(f, "nudMaxChance").Value);
+                Assert.Equal("21", Controle<TextBox>(f, "txtEndurance").Text);
+                Assert.Equal("8", Controle<TextBox>(f, "txtMaxChance").Text);
             }
         }
 
@@ -35,7 +35,7 @@ namespace LDVELH.Tests
                 Assert.NotSame(ancien, f.Heros);
                 Assert.Equal(new[] { 12, 14, 7 }, new[] { f.Heros.Habilete, f.Heros.maxEndurance, f.Heros.Chance });
                 Assert.Equal(Potions.BonneFortune, f.Heros.Elixir.Nom);
-                Assert.Equal(2m, Controle<NumericUpDown>(f, "nudMesures").Value);
+                Assert.Equal("2", Controle<TextBox>(f, "txtMesures").Text);
             }
         }
 
@@ -44,7 +44,7 @@ namespace LDVELH.Tests
         {
             using (FormDefisFantastiques f = Ouvrir(3, 4, 5, 2))
             {
-                Controle<NumericUpDown>(f, "nudOr").Value = 15;
+                Controle<TextBox>(f, "txtOr").Text = "15";
                 Controle<TextBox>(f, "txtEquipement").Text = "épée";
                 Controle<ComboBox>(f, "cboPotion").SelectedIndex = 1;
                 Assert.Equal(15, f.Heros.Or);
@@ -58,10 +58,10 @@ namespace LDVELH.Tests
         {
             using (FormDefisFantastiques f = Ouvrir(3, 4, 5, 2))
             {
-                Controle<NumericUpDown>(f, "nudEndurance").Value = 10;
+                Controle<TextBox>(f, "txtEndurance").Text = "10";
                 Cliquer(f, "btnManger");
                 Assert.Equal(14, f.Heros.Endurance);
-                Assert.Equal(9m, Controle<NumericUpDown>(f, "nudProvisions").Value);
+                Assert.Equal("9", Controle<TextBox>(f, "txtProvisions").Text);
             }
         }
 
@@ -70,9 +70,9 @@ namespace LDVELH.Tests
         {
             using (FormDefisFantastiques f = Ouvrir(3, 4, 5, 2))
             {
-                Controle<NumericUpDown>(f, "nudHabilete").Value = 5;
+                Controle<TextBox>(f, "txtHabilete").Text = "5";
                 Cliquer(f, "btnBoire");
-                Assert.Equal(9m, Controle<NumericUpDown>(f, "nudHabilete").Value);
+                Assert.Equal("9", Controle<TextBox>(f, "txtHabilete").Text);
                 Assert.Equal(1, f.Heros.Elixir.Mesures);
             }
         }
@@ -86,7 +86,7 @@ namespace LDVELH.Tests
             {
                 Cliquer(f, "btnTenterChance");
                 Assert.Equal(resultat, Controle<Label>(f, "lblResultat").Text);
-                Assert.Equal(7m, Controle<NumericUpDown>(f, "nudChance").Value);
+                Assert.Equal("7", Controle<TextBox>(f, "txtChance").Text);
             }
         }
     }
