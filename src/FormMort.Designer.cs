@@ -26,8 +26,11 @@ namespace LDVELH
 
             g.Clear(BackColor);
 
-            g.DrawString("vous etes mort !", new System.Drawing.Font("NiseTheDead", 44, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Red, new System.Drawing.Point(-2, 36));
-            g.DrawString("^", new System.Drawing.Font("NiseTheDead", 22, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Red, new System.Drawing.Point(115, 25));
+            using (System.Drawing.Font grande = new System.Drawing.Font("NiseTheDead", 44, System.Drawing.FontStyle.Regular), petite = new System.Drawing.Font("NiseTheDead", 22, System.Drawing.FontStyle.Regular))
+            {
+                g.DrawString("vous etes mort !", grande, System.Drawing.Brushes.Red, new System.Drawing.Point(-2, 36));
+                g.DrawString("^", petite, System.Drawing.Brushes.Red, new System.Drawing.Point(115, 25));
+            }
 
         }
 

@@ -104,6 +104,7 @@ namespace LDVELH
 
             System.Drawing.StringFormat sf = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.NoClip);
             sf.Alignment = System.Drawing.StringAlignment.Center;
+            System.Drawing.Font police = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular);
 
             for (j = 0; j <= MAX_ADVERSAIRES - 1; j += 1)
             {
@@ -111,7 +112,7 @@ namespace LDVELH
                 {
                     string res = FormDefisFantastiques.Adversaires[j].Habilete.ToString() + " - " + FormDefisFantastiques.Adversaires[j].Endurance.ToString() + "/" + FormDefisFantastiques.Adversaires[j].maxEndurance.ToString();
 
-                    g.DrawString(res, new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular), System.Drawing.Brushes.Black, new System.Drawing.Rectangle(position[j, FormDefisFantastiques.nbreAdversaires - 1], 19, 95, 13), sf);
+                    g.DrawString(res, police, System.Drawing.Brushes.Black, new System.Drawing.Rectangle(position[j, FormDefisFantastiques.nbreAdversaires - 1], 19, 95, 13), sf);
                     g.FillRectangle(System.Drawing.Brushes.LightGray, position[j, FormDefisFantastiques.nbreAdversaires - 1] + 2, 31, 90, 10);
                     g.FillRectangle(System.Drawing.Brushes.Red, position[j, FormDefisFantastiques.nbreAdversaires - 1] + 2, 31, (90 * FormDefisFantastiques.Adversaires[j].Endurance) / FormDefisFantastiques.Adversaires[j].maxEndurance, 10);
                     g.DrawRectangle(System.Drawing.Pens.Black, position[j, FormDefisFantastiques.nbreAdversaires - 1] + 2, 31, 90, 10);
@@ -126,6 +127,8 @@ namespace LDVELH
                     btnNom[j].Visible = false;
                 }
             }
+            police.Dispose();
+            sf.Dispose();
         }
 
 
