@@ -19,7 +19,7 @@ namespace LDVELH
         /// <summary>
         /// Tableau des 4 boutons représentant chaque créature
         /// </summary>
-        private System.Windows.Forms.Button[] btnNom = new System.Windows.Forms.Button[4];
+        private System.Windows.Forms.Button[] btnNom = new System.Windows.Forms.Button[MAX_ADVERSAIRES];
 
         private int j;
         private System.ComponentModel.IContainer components = null;
